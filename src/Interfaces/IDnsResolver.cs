@@ -1,0 +1,9 @@
+using System;
+
+namespace Melranex.Common.Interfaces
+{
+    public interface IDnsResolver
+    {
+        string Resolve(Uri uri); 
+    }
+}

@@ -1,0 +1,12 @@
+namespace Melranex.Common.Logging.Enums
+{
+    public enum LogLevel
+    {
+        Trace,
+        Debug,
+        Information,
+        Warning,
+        Error,
+        Fatal
+    }
+}
