@@ -1,0 +1,8 @@
+using System;
+
+namespace Melranex.Common.Classes
+{
+    public class AppReadyEventArgs : EventArgs
+    {
+    }
+}
